@@ -22,8 +22,8 @@ namespace OmsiDependencyPacker
 
             Encoding enc = DetectEncoding(data);
 
-            // A detected BOM stays in the text as U+FEFF at the start of the first line.
-            string text = enc.GetString(data);
+            // A detected BOM decodes to U+FEFF and is dropped, so the first line keeps its header.
+            string text = enc.GetString(data).TrimStart('\uFEFF');
             return text.Replace("\r", "")
                        .Split('\n', StringSplitOptions.RemoveEmptyEntries);
         }

@@ -381,7 +381,7 @@ namespace OmsiDependencyPacker
                     }
                     else
                     {
-                        missing.Add(modelPath);
+                        missing.Add(Path.Combine(scoDir, "model", relative));
                     }
                 }
 
@@ -433,9 +433,9 @@ namespace OmsiDependencyPacker
             AddRepaintDependencies(scoFullPath, omsiRoot, deps, missing);
             AddScoScriptDependencies(scoFullPath, omsiRoot, deps, missing);
             AddScoSoundDependencies(scoFullPath, omsiRoot, deps, missing);
-            // This helper looks for an ailists.cfg next to the .sco, because it builds the file
-            // path from the folder of whatever path it is given.
-            AddAiListDependencies(scoFullPath, omsiRoot, deps, missing);
+            // This helper looks for an ailists.cfg in the folder it is given, here the .sco's own
+            // folder.
+            AddAiListDependencies(scoDir, omsiRoot, deps, missing);
         }
 
         /// <summary>
@@ -949,11 +949,10 @@ namespace OmsiDependencyPacker
         // Packs the whole vehicle folder unless something from it is already included.
         private void AddVehicleFolder(string vehicleDir, HashSet<string> deps, HashSet<string> missing)
         {
-            // The check is a plain string prefix test. A folder is skipped when any path already
-            // in deps starts with its text, which includes sibling folders whose names begin with
-            // the same text. Example: deps holding "...\Vehicles\Bus_A2\x" stops
+            // A folder is skipped when any path already in deps lies inside it. The folder text is
+            // followed by a backslash, so deps holding "...\Vehicles\Bus_A2\x" does not stop
             // "...\Vehicles\Bus_A" from being added.
-            if (deps.Any(p => p.StartsWith(vehicleDir, StringComparison.OrdinalIgnoreCase)))
+            if (deps.Any(p => p.StartsWith(vehicleDir + "\\", StringComparison.OrdinalIgnoreCase)))
                 return;
 
             try

@@ -14,6 +14,15 @@ namespace OmsiDependencyPacker.Tests
         }
 
         [Fact]
+        public void Utf8BomIsNotPartOfFirstLine()
+        {
+            byte[] bom = { 0xEF, 0xBB, 0xBF };
+            string path = Write("a.sco", bom.Concat(Encoding.UTF8.GetBytes("[mesh]\r\nbus.o3d")).ToArray());
+
+            Assert.Equal("[mesh]", EncodingHelper.ReadAllLinesAuto(path)[0]);
+        }
+
+        [Fact]
         public void NonUtf8BytesWithPolishLettersReadAsWindows1250()
         {
             // "Łódź" in Windows-1250
