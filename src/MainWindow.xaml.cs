@@ -43,35 +43,52 @@ namespace OmsiDependencyPacker
                 return;
             }
 
-            // map folder = .../Maps/<map>
-            string mapDir = Path.GetDirectoryName(cfgPath)!;
+            // The button stays disabled until this run ends, so a second click cannot pack into
+            // the same zip at the same time. An error from reading, scanning or writing is shown
+            // in the status text instead of escaping the handler and closing the application. A
+            // map folder with no two parent folders above it is one such error.
+            var packButton = (UIElement)sender;
+            packButton.IsEnabled = false;
+            try
+            {
+                // map folder = .../Maps/<map>
+                string mapDir = Path.GetDirectoryName(cfgPath)!;
 
-            // omsi root folder = Maps -> Scenery -> OMSI directory
-            string omsiRoot = Directory.GetParent(Directory.GetParent(mapDir)!.FullName)!.FullName;
+                // omsi root folder = Maps -> Scenery -> OMSI directory
+                string omsiRoot = Directory.GetParent(Directory.GetParent(mapDir)!.FullName)!.FullName;
 
-            Progress!.Value = 0;
-            StatusText!.Text = "Analyzing map files...";
+                Progress!.Value = 0;
+                StatusText!.Text = "Analyzing map files...";
 
-            // Run heavy analysis off the UI thread so the app doesn't appear "frozen".
-            (List<string> found, List<string> missing) = await Task.Run(() => FindDependencies(mapDir, omsiRoot));
+                // Run heavy analysis off the UI thread so the app doesn't appear "frozen".
+                (List<string> found, List<string> missing) = await Task.Run(() => FindDependencies(mapDir, omsiRoot));
 
-            // Progress is a fixed step, not a measured amount: 70 after analysis, 100 after
-            // packing.
-            Progress.Value = 70;
+                // Progress is a fixed step, not a measured amount: 70 after analysis, 100 after
+                // packing.
+                Progress.Value = 70;
 
-            string zipPath = Path.Combine(mapDir, "MapDependencies.zip");
-            StatusText.Text = "Packing into ZIP...";
+                string zipPath = Path.Combine(mapDir, "MapDependencies.zip");
+                StatusText.Text = "Packing into ZIP...";
 
-            // Packing runs off the UI thread because compression and reading large files would
-            // otherwise block the window.
-            await Task.Run(() => PackFiles(found, zipPath, omsiRoot));
+                // Packing runs off the UI thread because compression and reading large files would
+                // otherwise block the window.
+                await Task.Run(() => PackFiles(found, zipPath, omsiRoot));
 
-            Progress.Value = 100;
-            StatusText.Text = $"Ready: {zipPath}";
+                Progress.Value = 100;
+                StatusText.Text = $"Ready: {zipPath}";
 
-            // The report is written on the UI thread after the status already shows the finished
-            // zip.
-            CreateReport(found, missing, mapDir);
+                // The report is written on the UI thread after the status already shows the finished
+                // zip.
+                CreateReport(found, missing, mapDir);
+            }
+            catch (Exception ex)
+            {
+                StatusText.Text = $"Error: {ex.Message}";
+            }
+            finally
+            {
+                packButton.IsEnabled = true;
+            }
         }
 
         private (List<string> found, List<string> missing) FindDependencies(string mapDir, string omsiRoot)
@@ -1095,7 +1112,8 @@ namespace OmsiDependencyPacker
 
         /// <summary>
         /// Builds the places a texture name may live and returns each distinct full path once. A
-        /// name that already starts with "Texture\" is taken only relative to the source folder.
+        /// name that already starts with "Texture\" is taken only relative to the source folder, or
+        /// to its parent when the source folder is itself named "Texture".
         /// When the source folder is itself named "Texture", the name and its bare file name are
         /// tried there. Otherwise the folder itself is tried, and then its "texture" subfolder with
         /// the full name and with the bare file name.
@@ -1108,7 +1126,9 @@ namespace OmsiDependencyPacker
 
             if (name.StartsWith("Texture\\", StringComparison.OrdinalIgnoreCase))
             {
-                candidates.Add(Path.Combine(sourceDir, name));
+                // A source folder that is itself the texture folder is left first, so the name's
+                // own "Texture\" stands for it instead of doubling it.
+                candidates.Add(Path.Combine(IsTextureDirectory(sourceDir) ? Path.GetDirectoryName(sourceDir)! : sourceDir, name));
             }
             else if (IsTextureDirectory(sourceDir))
             {
