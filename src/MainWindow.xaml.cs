@@ -57,8 +57,8 @@ namespace OmsiDependencyPacker
                 // omsi root folder = Maps -> Scenery -> OMSI directory
                 string omsiRoot = Directory.GetParent(Directory.GetParent(mapDir)!.FullName)!.FullName;
 
-                Progress!.Value = 0;
-                StatusText!.Text = "Analyzing map files...";
+                Progress.Value = 0;
+                StatusText.Text = "Analyzing map files...";
 
                 // Run heavy analysis off the UI thread so the app doesn't appear "frozen".
                 (List<string> found, List<string> missing) = await Task.Run(() => FindDependencies(mapDir, omsiRoot));
@@ -2638,10 +2638,7 @@ namespace OmsiDependencyPacker
             if (string.IsNullOrEmpty(dir))
                 return false;
 
-            var di = new DirectoryInfo(dir);
-            string name = di.Name;
-
-            return name.Equals("Texture", StringComparison.OrdinalIgnoreCase);
+            return new DirectoryInfo(dir).Name.Equals("Texture", StringComparison.OrdinalIgnoreCase);
         }
 
     }

@@ -1,4 +1,3 @@
-using System.Buffers.Text;
 using System.IO;
 using System.Text;
 

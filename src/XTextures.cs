@@ -36,7 +36,7 @@ namespace OmsiDependencyPacker
 
             foreach (Match m in TextureFilenameRx.Matches(text))
             {
-                var tex = m.Groups[1].Value?.Trim();
+                var tex = m.Groups[1].Value.Trim();
                 if (string.IsNullOrWhiteSpace(tex))
                     continue;
 
