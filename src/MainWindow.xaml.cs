@@ -156,8 +156,8 @@ namespace OmsiDependencyPacker
             Parallel.ForEach(
                 mapFiles,
                 new ParallelOptions { MaxDegreeOfParallelism = Environment.ProcessorCount },
-                () => (new HashSet<string>(StringComparer.OrdinalIgnoreCase),
-                    new HashSet<string>(StringComparer.OrdinalIgnoreCase)),
+                () => (deps: new HashSet<string>(StringComparer.OrdinalIgnoreCase),
+                    missing: new HashSet<string>(StringComparer.OrdinalIgnoreCase)),
                 (file, state, local) =>
                 {
                     // ReadAllLinesAuto is called from many threads at once here, one file per
@@ -184,7 +184,7 @@ namespace OmsiDependencyPacker
                             // that is absent from this installation is still reported as missing.
                             if (!CachedExists(full))
                             {
-                                local.Item2.Add(full);
+                                local.missing.Add(full);
                                 continue;
                             }
 
@@ -193,21 +193,21 @@ namespace OmsiDependencyPacker
                                 continue;
 
                             // Avoid expensive repeats
-                            if (!local.Item1.Add(full))
+                            if (!local.deps.Add(full))
                                 continue;
 
                             // The choice of scanner depends only on the extension, because rxMap
                             // yields only .sco and .sli paths.
                             if (full.EndsWith(".sco", StringComparison.OrdinalIgnoreCase))
-                                AddScoDependenciesThreadSafe(full, omsiRoot, local.Item1, local.Item2, visitedAssets);
+                                AddScoDependenciesThreadSafe(full, omsiRoot, local.deps, local.missing, visitedAssets);
                             else if (full.EndsWith(".sli", StringComparison.OrdinalIgnoreCase))
-                                AddSliDependenciesThreadSafe(full, omsiRoot, local.Item1, local.Item2, visitedAssets);
+                                AddSliDependenciesThreadSafe(full, omsiRoot, local.deps, local.missing, visitedAssets);
                         }
                     }
 
                     return local;
                 },
-                local => MergeInto(local.Item1, local.Item2));
+                local => MergeInto(local.deps, local.missing));
 
             // Only files below the OMSI root can be stored with game-relative paths
             deps.RemoveWhere(p => !IsInsideRoot(p, omsiRoot));
@@ -879,9 +879,9 @@ namespace OmsiDependencyPacker
         /// follows its vehicles. A .bus or .ovh entry adds the whole vehicle folder instead of
         /// single files.
         /// </summary>
-        private void AddAiListDependencies(string mapDir, string omsiRoot, HashSet<string> deps, HashSet<string> missing)
+        private void AddAiListDependencies(string folder, string omsiRoot, HashSet<string> deps, HashSet<string> missing)
         {
-            var aiListPath = Path.Combine(mapDir, "ailists.cfg");
+            var aiListPath = Path.Combine(folder, "ailists.cfg");
             if (!File.Exists(aiListPath))
                 return;
 
@@ -2589,13 +2589,13 @@ namespace OmsiDependencyPacker
         /// comment, or -1 when there is none. startIdx may equal the array length, which returns
         /// -1.
         /// </summary>
-        internal static int FindNextContentLine(string[] arr, int startIdx)
+        internal static int FindNextContentLine(string[] lines, int startIdx)
         {
             // Skip empty lines and comment lines starting with //
             int j = startIdx;
-            while (j < arr.Length)
+            while (j < lines.Length)
             {
-                string nextLineStr = arr[j].Trim();
+                string nextLineStr = lines[j].Trim();
                 if (string.IsNullOrWhiteSpace(nextLineStr) || nextLineStr.StartsWith("//"))
                 {
                     j++;
@@ -2612,12 +2612,12 @@ namespace OmsiDependencyPacker
         /// Same rule as FindNextContentLine: the next line that is neither blank nor a // comment,
         /// or -1.
         /// </summary>
-        internal static int FindNextSoundLine(string[] arr, int startIdx)
+        internal static int FindNextSoundLine(string[] lines, int startIdx)
         {
             int k = startIdx;
-            while (k < arr.Length)
+            while (k < lines.Length)
             {
-                string nextLineStr = arr[k].Trim();
+                string nextLineStr = lines[k].Trim();
                 if (string.IsNullOrWhiteSpace(nextLineStr) || nextLineStr.StartsWith("//"))
                 {
                     k++;
