@@ -969,7 +969,8 @@ namespace OmsiDependencyPacker
             // A folder is skipped when any path already in deps lies inside it. The folder text is
             // followed by a backslash, so deps holding "...\Vehicles\Bus_A2\x" does not stop
             // "...\Vehicles\Bus_A" from being added.
-            if (deps.Any(p => p.StartsWith(vehicleDir + "\\", StringComparison.OrdinalIgnoreCase)))
+            var folderPrefix = vehicleDir + "\\";
+            if (deps.Any(p => p.StartsWith(folderPrefix, StringComparison.OrdinalIgnoreCase)))
                 return;
 
             try
